@@ -62,6 +62,10 @@ namespace EX1204
 				{
 					_SalesDecimal = value;
 				}
+				else
+				{
+					throw new ArgumentOutOfRangeException("Sales must not be negative.");
+				}
 			}
 		}
 

@@ -54,10 +54,10 @@ namespace EX1204
             Assert.Equal(0M, TheSalesPerson.Commission);
             Assert.Equal(250M, TheSalesPerson.Pay);
 
-            // a negative sales amount is not taken
-            TheSalesPerson = new SalesPerson("Lee", -5M);
-            Assert.Equal(0M, TheSalesPerson.Sales);
-            Assert.Equal(250M, TheSalesPerson.Pay);
+            // a negative sales amount is refused, and nothing is added to the totals
+            decimal PayDecimal = SalesPerson.TotalPay;
+            Assert.Throws<ArgumentOutOfRangeException>(() => new SalesPerson("Lee", -5M));
+            Assert.Equal(PayDecimal, SalesPerson.TotalPay);
 
             // a blank name is refused, not taken as a bad number
             Assert.Throws<ArgumentOutOfRangeException>(() => new SalesPerson("  ", 2000M));
