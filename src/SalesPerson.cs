@@ -11,7 +11,7 @@ namespace EX1204
         //   declares constants.
         protected static readonly decimal BASE_PAY_Decimal = 250;
 
-		protected static readonly decimal COMMISSION_RATE_Decimal = (decimal)(0.15);
+		protected static readonly decimal COMMISSION_RATE_Decimal = 0.15M;
 
 		protected static readonly decimal QUOTA_Decimal = 1000;
 
