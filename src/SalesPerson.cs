@@ -132,23 +132,23 @@ namespace EX1204
         decimal CalculateCommission(decimal SalesDecimal)
 		{
 
-            decimal A;
+            decimal CommissionDecimal;
             //  Compares sales made to quota and if under quota, then returns 0
             //  because there is no commission. Otherwise, the commission rate is 
             //  multiplied by the amount of sales made. The total commission is
             //  calculated by adding total amount of commission so far to the result.
-            //  A is returned from the function.
+            //  The commission is returned from the function.
 			if ((SalesDecimal >= QUOTA_Decimal))
 			{
                 decimal result = SalesDecimal * COMMISSION_RATE_Decimal;
 				_TotalCommissionDecimal = _TotalCommissionDecimal + result;
-                A = result;
+                CommissionDecimal = result;
 			}
 			else
 			{
-                A = 0;
+                CommissionDecimal = 0;
 			}
-			return A;
+			return CommissionDecimal;
 		}
 	}
 }
