@@ -138,11 +138,10 @@ namespace EX1204
             //  multiplied by the amount of sales made. The total commission is
             //  calculated by adding total amount of commission so far to the result.
             //  The commission is returned from the function.
-			if ((SalesDecimal >= QUOTA_Decimal))
+			if (SalesDecimal >= QUOTA_Decimal)
 			{
-                decimal result = SalesDecimal * COMMISSION_RATE_Decimal;
-				_TotalCommissionDecimal = _TotalCommissionDecimal + result;
-                CommissionDecimal = result;
+                CommissionDecimal = SalesDecimal * COMMISSION_RATE_Decimal;
+				_TotalCommissionDecimal = _TotalCommissionDecimal + CommissionDecimal;
 			}
 			else
 			{
