@@ -58,7 +58,7 @@ namespace EX1204
 			set
 			{
 				// verify the sales amount is not negative
-				if (!(value < 0.00M))
+				if (value >= 0.00M)
 				{
 					_SalesDecimal = value;
 				}
